@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public partial class ДЛЯРУК : MonoBehaviour
+{
+  /// <summary>
+  /// Alternates the object between shown and hidden on each call.
+  /// </summary>
+  public void hannds()
+{
+  hands.SetActive(!hands.activeSelf);
+
+}
+
+}

@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public partial class betascript : MonoBehaviour
+{
+ /// <summary>
+ /// Reverses activeSelf; other wave objects keep their own states.
+ /// </summary>
+ public void bettta()
+{
+  betta.SetActive(!betta.activeSelf);
+
+}
+
+   
+}

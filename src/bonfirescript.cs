@@ -1,0 +1,13 @@
+using UnityEngine;
+
+public partial class bonfirescript : MonoBehaviour
+{
+   /// <summary>
+   /// Toggling off the object also stops anything running on it.
+   /// </summary>
+   public void bonfiiiire()
+{
+  bonfiire.SetActive(!bonfiire.activeSelf);
+
+}
+}

@@ -1,0 +1,13 @@
+using UnityEngine;
+
+public partial class chalkscript : MonoBehaviour
+{
+    /// <summary>
+    /// Toggles by activeSelf, not activeInHierarchy, so it flips even while a parent keeps the
+    /// object hidden.
+    /// </summary>
+    public void chhalk()
+    {
+      chalk.SetActive(!chalk.activeSelf);
+    }
+}

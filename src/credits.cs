@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public partial class credits : MonoBehaviour
+{public void hide()
+{
+  // Toggle rather than set, so the same button both opens and closes.
+  credit.SetActive(!credit.activeSelf);
+  
+}
+}

@@ -1,0 +1,13 @@
+using UnityEngine;
+
+public partial class fizzyscript : MonoBehaviour
+{
+  /// <summary>
+  /// Reads activeSelf then sets its opposite, so repeated presses alternate on and off.
+  /// </summary>
+  public void fizz()
+{
+  fiz.SetActive(!fiz.activeSelf);
+
+}
+}

@@ -1,0 +1,13 @@
+using UnityEngine;
+
+public partial class forbrush : MonoBehaviour
+{
+    /// <summary>
+    /// Each call flips the object; even counts of presses restore the start state.
+    /// </summary>
+    public void brushh()
+{
+  brush.SetActive(!brush.activeSelf);
+
+}
+}

@@ -1,0 +1,13 @@
+using UnityEngine;
+
+public partial class forot : MonoBehaviour
+{
+    /// <summary>
+    /// Inverts the object's own active flag on every call.
+    /// </summary>
+    public void mouthhhhh()
+{
+  mouth.SetActive(!mouth.activeSelf);
+
+}
+}

@@ -1,0 +1,13 @@
+using UnityEngine;
+
+public partial class forrustl : MonoBehaviour
+{
+ /// <summary>
+ /// Toggles visibility; deactivating also pauses the object's scripts and effects.
+ /// </summary>
+ public void russs()
+{
+  rustll.SetActive(!rustll.activeSelf);
+
+}
+}

@@ -1,0 +1,13 @@
+using UnityEngine;
+
+public partial class leaves : MonoBehaviour
+{
+   /// <summary>
+   /// The new state is always the opposite of the current one.
+   /// </summary>
+   public void leavvvves()
+{
+  leaaaaves.SetActive(!leaaaaves.activeSelf);
+
+}
+}

@@ -1,0 +1,13 @@
+using UnityEngine;
+
+public partial class penil : MonoBehaviour
+{
+   /// <summary>
+   /// Flips active state; calling twice returns to the original.
+   /// </summary>
+   public void pennnnnnnnnnn()
+{
+  pencil.SetActive(!pencil.activeSelf);
+
+}
+}

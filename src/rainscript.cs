@@ -1,0 +1,13 @@
+using UnityEngine;
+
+public partial class rainscript : MonoBehaviour
+{
+   /// <summary>
+   /// Each press reverses the object's visibility.
+   /// </summary>
+   public void rainnn()
+{
+  rainn.SetActive(!rainn.activeSelf);
+
+}
+}

@@ -1,0 +1,13 @@
+using UnityEngine;
+
+public partial class s : MonoBehaviour
+{
+      /// <summary>
+      /// Each call negates the object's activeSelf.
+      /// </summary>
+      public void sss()
+{
+  ss.SetActive(!ss.activeSelf);
+
+}
+}

@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public partial class tappingscript : MonoBehaviour
+{
+
+    /// <summary>
+    /// Alternates the object between active and inactive on each call.
+    /// </summary>
+    public void tappp()
+{
+  tapp.SetActive(!tapp.activeSelf);
+
+}
+}

@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public partial class waterscriptr : MonoBehaviour
+{
+  /// <summary>
+  /// Toggles visibility, so the button state follows the object's last state.
+  /// </summary>
+  public void hawwwwwwwwwww()
+{
+  wter.SetActive(!wter.activeSelf);
+
+}
+
+}
