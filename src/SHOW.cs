@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class SHOW : MonoBehaviour
 {
+    public GameObject afterclick;
     /// <summary>
     /// Shows the object if hidden and hides it if shown.
     /// </summary>

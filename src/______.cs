@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class ДЛЯРУК : MonoBehaviour
 {
+  public GameObject hands;
   /// <summary>
   /// Alternates the object between shown and hidden on each call.
   /// </summary>

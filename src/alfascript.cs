@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class alfascript : MonoBehaviour
 {
+ public GameObject alffa;
  /// <summary>
  /// Flips the object; it does not turn off the other brainwave objects.
  /// </summary>

@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class betascript : MonoBehaviour
 {
+ public GameObject betta;
  /// <summary>
  /// Reverses activeSelf; other wave objects keep their own states.
  /// </summary>

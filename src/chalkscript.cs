@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class chalkscript : MonoBehaviour
 {
+    public GameObject chalk;
     /// <summary>
     /// Toggles by activeSelf, not activeInHierarchy, so it flips even while a parent keeps the
     /// object hidden.

@@ -7,4 +7,5 @@ public partial class credits : MonoBehaviour
   credit.SetActive(!credit.activeSelf);
   
 }
+public GameObject credit;
 }

@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class fizzyscript : MonoBehaviour
 {
+  public GameObject fiz;
   /// <summary>
   /// Reads activeSelf then sets its opposite, so repeated presses alternate on and off.
   /// </summary>

@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class foamscript : MonoBehaviour
 {
+  public GameObject foam;
   /// <summary>
   /// Negates activeSelf, so the result depends on the state at the moment of the call.
   /// </summary>

@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class forestscript : MonoBehaviour
 {
+ public GameObject forrest;
  /// <summary>
  /// Flips between active and inactive each call.
  /// </summary>

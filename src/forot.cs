@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class forot : MonoBehaviour
 {
+    public GameObject mouth;
     /// <summary>
     /// Inverts the object's own active flag on every call.
     /// </summary>

@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class forrustl : MonoBehaviour
 {
+ public GameObject rustll;
  /// <summary>
  /// Toggles visibility; deactivating also pauses the object's scripts and effects.
  /// </summary>

@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class grainscript : MonoBehaviour
 {
+  public GameObject grainss;
   /// <summary>
   /// Reverses the current active state each time it runs.
   /// </summary>

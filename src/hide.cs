@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class hide : MonoBehaviour
 {
+    public GameObject afterclick1;
     /// <summary>
     /// Despite the class name, this both hides and shows, depending on the current state.
     /// </summary>

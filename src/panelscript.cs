@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class panelscript : MonoBehaviour
 {
+ public GameObject panell;
  /// <summary>
  /// Same button opens and closes, since the state is inverted each time.
  /// </summary>

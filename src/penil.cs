@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class penil : MonoBehaviour
 {
+   public GameObject pencil;
    /// <summary>
    /// Flips active state; calling twice returns to the original.
    /// </summary>

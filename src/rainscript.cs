@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class rainscript : MonoBehaviour
 {
+   public GameObject rainn;
    /// <summary>
    /// Each press reverses the object's visibility.
    /// </summary>

@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class s : MonoBehaviour
 {
+      public GameObject ss;
       /// <summary>
       /// Each call negates the object's activeSelf.
       /// </summary>

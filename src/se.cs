@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class se : MonoBehaviour
 {
+ public GameObject see;
  /// <summary>
  /// Negates the object's own active flag.
  /// </summary>

@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class soapscript : MonoBehaviour
 {
+  public GameObject soapp;
   /// <summary>
   /// Every call reverses visibility; pairing with another toggle on the same object cancels out.
   /// </summary>

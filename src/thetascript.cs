@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class thetascript : MonoBehaviour
 {
+   public GameObject theeta;
    /// <summary>
    /// Each press inverts the object's state on its own.
    /// </summary>

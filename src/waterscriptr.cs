@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class waterscriptr : MonoBehaviour
 {
+  public GameObject wter;
   /// <summary>
   /// Toggles visibility, so the button state follows the object's last state.
   /// </summary>
